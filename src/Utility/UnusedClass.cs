@@ -49,6 +49,7 @@ namespace UnJumble2.Utility
 			{
 				streamReader.Close();
 				stream.Close();
+				throw;
 			}
 			return result;
 		}
