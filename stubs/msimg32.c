@@ -5,6 +5,8 @@
  * rectangle with a libgdiplus linear brush between its two vertices' colours, left to right for
  * mode 0 and top to bottom for mode 1, and takes it again for the caller's ReleaseHdc.
  */
+#include <stdlib.h>
+
 typedef struct { int x, y; unsigned short red, green, blue, alpha; } TRIVERTEX;
 typedef struct { unsigned int upperLeft, lowerRight; } GRADIENT_RECT;
 typedef struct { int x, y; } GpPoint;
@@ -32,23 +34,12 @@ int GradientFill(void *hdc, TRIVERTEX *vertices, unsigned int vertexCount,
 
     GdipReleaseDC(graphics, hdc);
     for (unsigned int i = 0; i < rectCount; i++) {
-        const TRIVERTEX *a, *b;
+        const TRIVERTEX *a = &vertices[rects[i].upperLeft];
+        const TRIVERTEX *b = &vertices[rects[i].lowerRight];
+        int left = a->x < b->x ? a->x : b->x;
+        int top = a->y < b->y ? a->y : b->y;
         GpPoint from, to;
         void *brush = 0;
-        int left, top, right, bottom;
-
-        if (rects[i].upperLeft >= vertexCount || rects[i].lowerRight >= vertexCount) {
-            ok = 0;
-            continue;
-        }
-        a = &vertices[rects[i].upperLeft];
-        b = &vertices[rects[i].lowerRight];
-        left = a->x < b->x ? a->x : b->x;
-        right = a->x < b->x ? b->x : a->x;
-        top = a->y < b->y ? a->y : b->y;
-        bottom = a->y < b->y ? b->y : a->y;
-        if (right == left || bottom == top)
-            continue;
 
         from.x = a->x;
         from.y = a->y;
@@ -58,7 +49,7 @@ int GradientFill(void *hdc, TRIVERTEX *vertices, unsigned int vertexCount,
             ok = 0;
             continue;
         }
-        if (GdipFillRectangleI(graphics, brush, left, top, right - left, bottom - top) != 0)
+        if (GdipFillRectangleI(graphics, brush, left, top, abs(b->x - a->x), abs(b->y - a->y)) != 0)
             ok = 0;
         GdipDeleteBrush(brush);
     }
