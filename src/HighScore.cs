@@ -99,7 +99,7 @@ namespace UnJumble2
             this.btn_Back.ForeColor = System.Drawing.Color.White;
             this.btn_Back.Location = new System.Drawing.Point(88, 211);
             this.btn_Back.Name = "btn_Back";
-            this.btn_Back.Size = new System.Drawing.Size(60, 20);
+            this.btn_Back.Size = new System.Drawing.Size(60, 22);
             this.btn_Back.TabIndex = 0;
             this.btn_Back.Text = "BACK";
             this.btn_Back.Click += new System.EventHandler(this.btn_Back_Click);
@@ -127,7 +127,7 @@ namespace UnJumble2
             this.labelPoint1.ForeColor = System.Drawing.Color.White;
             this.labelPoint1.Location = new System.Drawing.Point(156, 81);
             this.labelPoint1.Name = "labelPoint1";
-            this.labelPoint1.Size = new System.Drawing.Size(56, 11);
+            this.labelPoint1.Size = new System.Drawing.Size(56, 12);
             this.labelPoint1.Text = "label1";
             // 
             // labelName2
@@ -145,7 +145,7 @@ namespace UnJumble2
             this.labelPoint2.ForeColor = System.Drawing.Color.White;
             this.labelPoint2.Location = new System.Drawing.Point(156, 97);
             this.labelPoint2.Name = "labelPoint2";
-            this.labelPoint2.Size = new System.Drawing.Size(56, 11);
+            this.labelPoint2.Size = new System.Drawing.Size(56, 12);
             this.labelPoint2.Text = "label1";
             // 
             // labelName3
@@ -163,7 +163,7 @@ namespace UnJumble2
             this.labelPoint3.ForeColor = System.Drawing.Color.White;
             this.labelPoint3.Location = new System.Drawing.Point(156, 114);
             this.labelPoint3.Name = "labelPoint3";
-            this.labelPoint3.Size = new System.Drawing.Size(56, 11);
+            this.labelPoint3.Size = new System.Drawing.Size(56, 12);
             this.labelPoint3.Text = "label1";
             // 
             // labelName4
@@ -181,7 +181,7 @@ namespace UnJumble2
             this.labelPoint4.ForeColor = System.Drawing.Color.White;
             this.labelPoint4.Location = new System.Drawing.Point(156, 132);
             this.labelPoint4.Name = "labelPoint4";
-            this.labelPoint4.Size = new System.Drawing.Size(56, 11);
+            this.labelPoint4.Size = new System.Drawing.Size(56, 12);
             this.labelPoint4.Text = "label1";
             // 
             // labelName5
@@ -199,7 +199,7 @@ namespace UnJumble2
             this.labelPoint5.ForeColor = System.Drawing.Color.White;
             this.labelPoint5.Location = new System.Drawing.Point(156, 150);
             this.labelPoint5.Name = "labelPoint5";
-            this.labelPoint5.Size = new System.Drawing.Size(56, 11);
+            this.labelPoint5.Size = new System.Drawing.Size(56, 12);
             this.labelPoint5.Text = "label1";
             // 
             // labelName6
@@ -217,7 +217,7 @@ namespace UnJumble2
             this.labelPoint6.ForeColor = System.Drawing.Color.White;
             this.labelPoint6.Location = new System.Drawing.Point(156, 168);
             this.labelPoint6.Name = "labelPoint6";
-            this.labelPoint6.Size = new System.Drawing.Size(56, 11);
+            this.labelPoint6.Size = new System.Drawing.Size(56, 12);
             this.labelPoint6.Text = "label1";
             // 
             // HighScore

@@ -509,7 +509,7 @@ namespace UnJumble2
 			this.btn_Back.ForeColor = Color.White;
 			this.btn_Back.Location = new Point(88, 226);
 			this.btn_Back.Name = "btn_Back";
-			this.btn_Back.Size = new Size(60, 20);
+			this.btn_Back.Size = new Size(60, 22);
 			this.btn_Back.TabIndex = 2;
 			this.btn_Back.Text = "BACK";
 			this.btn_Back.Click += new EventHandler(this.btn_Back_Click);
@@ -676,7 +676,7 @@ namespace UnJumble2
 			this.btn_NewGame.ForeColor = Color.White;
 			this.btn_NewGame.Location = new Point(55, 109);
 			this.btn_NewGame.Name = "btn_NewGame";
-			this.btn_NewGame.Size = new Size(127, 18);
+			this.btn_NewGame.Size = new Size(127, 22);
 			this.btn_NewGame.TabIndex = 2;
 			this.btn_NewGame.Text = "NEW GAME";
 			this.btn_NewGame.Click += new EventHandler(this.btn_NewGame_Click);
@@ -685,7 +685,7 @@ namespace UnJumble2
 			this.btn_Instructions.ForeColor = Color.White;
 			this.btn_Instructions.Location = new Point(68, 161);
 			this.btn_Instructions.Name = "btn_Instructions";
-			this.btn_Instructions.Size = new Size(101, 18);
+			this.btn_Instructions.Size = new Size(101, 22);
 			this.btn_Instructions.TabIndex = 3;
 			this.btn_Instructions.Text = "INSTRUCTIONS";
 			this.btn_Instructions.Click += new EventHandler(this.btn_Instructions_Click);
@@ -694,7 +694,7 @@ namespace UnJumble2
 			this.btn_About.ForeColor = Color.White;
 			this.btn_About.Location = new Point(82, 186);
 			this.btn_About.Name = "btn_About";
-			this.btn_About.Size = new Size(72, 18);
+			this.btn_About.Size = new Size(72, 22);
 			this.btn_About.TabIndex = 4;
 			this.btn_About.Text = "ABOUT";
 			this.btn_About.Click += new EventHandler(this.btn_About_Click);
@@ -703,7 +703,7 @@ namespace UnJumble2
 			this.btn_Exit.ForeColor = Color.White;
 			this.btn_Exit.Location = new Point(82, 211);
 			this.btn_Exit.Name = "btn_Exit";
-			this.btn_Exit.Size = new Size(72, 18);
+			this.btn_Exit.Size = new Size(72, 22);
 			this.btn_Exit.TabIndex = 5;
 			this.btn_Exit.Text = "EXIT";
 			this.btn_Exit.Click += new EventHandler(this.btn_Exit_Click);
@@ -712,7 +712,7 @@ namespace UnJumble2
 			this.btn_LoadGame.ForeColor = Color.White;
 			this.btn_LoadGame.Location = new Point(83, 134);
 			this.btn_LoadGame.Name = "btn_LoadGame";
-			this.btn_LoadGame.Size = new Size(72, 20);
+			this.btn_LoadGame.Size = new Size(72, 22);
 			this.btn_LoadGame.TabIndex = 8;
 			this.btn_LoadGame.Text = "LOAD GAME";
 			this.btn_LoadGame.Click += new EventHandler(this.btn_LoadGame_Click);
