@@ -827,6 +827,7 @@ namespace UnJumble2
             // Points are handed over by reference before the dialog opens.
             EnterScore.SetPoints(ref m_iPointsEarned);
             nextForm.ShowDialog();
+            nextForm.Dispose();
 
             // Clearing the current word makes every letter click return early until LoadWord sets
             // a new word.

@@ -147,8 +147,10 @@ namespace UnJumble2.Tests
             Ui.Play("btn_NewGame", delegate(Form1 game)
             {
                 string word = Word(game);
+                EnterScore asked = null;
                 Ui.When<EnterScore>(delegate(EnterScore enterScore)
                 {
+                    asked = enterScore;
                     Assert.Equal(word, Ui.Text(game, "labelOutput"));
                     Assert.Contains(Application.OpenForms.Cast<Form>(), form => form is GameOverForm && form.Visible);
                     Ui.Click(enterScore, "btnSkip");
@@ -159,6 +161,7 @@ namespace UnJumble2.Tests
                 Assert.False(Ui.Get<Timer>(game, "timer").Enabled);
                 Assert.False(Ui.Get<Control>(game, "btnSubmit").Enabled);
                 Assert.Equal("", Tiles(game));
+                Assert.True(asked.IsDisposed);
             });
         }
 
