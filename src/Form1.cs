@@ -852,17 +852,19 @@ namespace UnJumble2
 
 		/// <summary>
 		/// The timer is paused while the dialog is modal, so time spent reading help is not
-		/// charged. The timer is re-enabled afterwards even if no level was running.
+		/// charged. Afterwards it runs again only if a level was running.
 		/// </summary>
 		private void menuItemHelp_Click(object sender, System.EventArgs e)
         {
             //
             // Timer Code
             //
+            bool timerEnabled = timer.Enabled;
             timer.Enabled = false;
             formHelp = new HelpForm();
             formHelp.ShowDialog();
-            timer.Enabled = true;
+            formHelp.Dispose();
+            timer.Enabled = timerEnabled;
         }
 
 		private void menuItemAbout_Click(object sender, System.EventArgs e)
@@ -870,10 +872,12 @@ namespace UnJumble2
             //
             // Timer Code
             //
+            bool timerEnabled = timer.Enabled;
             timer.Enabled = false;
             formAbout = new AboutForm();
             formAbout.ShowDialog();
-            timer.Enabled = true;
+            formAbout.Dispose();
+            timer.Enabled = timerEnabled;
         }
 
 		/// <summary>

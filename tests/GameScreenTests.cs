@@ -233,6 +233,15 @@ namespace UnJumble2.Tests
                 });
                 Ui.Click(game, "menuItemAbout");
                 Assert.True(timer.Enabled);
+
+                // Once the time has run out, neither starts it again to end the game twice.
+                timer.Enabled = false;
+                Ui.Set(game, "m_iRemainingTime", 0);
+                Ui.When<HelpForm>(help => Ui.Click(help, "btn_Back"));
+                Ui.Click(game, "menuItemHelp");
+                Ui.When<AboutForm>(about => Ui.Click(about, "btn_Back"));
+                Ui.Click(game, "menuItemAbout");
+                Assert.False(timer.Enabled);
             });
         }
 
