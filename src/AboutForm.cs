@@ -21,6 +21,7 @@ namespace UnJumble2
 			Bitmap bitmap = ImageLoader.LoadBitmap("Result.PNG");
 			Graphics graphics = e.Graphics;
 			graphics.DrawImage(bitmap, 0, 0);
+			bitmap.Dispose();
 		}
 
 		private void btn_Back_Click(object sender, EventArgs e)

@@ -316,6 +316,7 @@ namespace UnJumble2
             Bitmap bmp = ImageLoader.LoadBitmap("title.JPG");
             Graphics g = e.Graphics;
             g.DrawImage(bmp, 0, 0);
+            bmp.Dispose();
         }
 
 		private void Form1_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
@@ -323,6 +324,7 @@ namespace UnJumble2
             Bitmap bmp = ImageLoader.LoadBitmap("background.jpg");
             Graphics g = e.Graphics;
             g.DrawImage(bmp, 0, 0);
+            bmp.Dispose();
         }
 
 		private void panelTitle_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
@@ -331,6 +333,7 @@ namespace UnJumble2
             
             Graphics g = e.Graphics;
             g.DrawImage(bmp, 0, 0);
+            bmp.Dispose();
         }
 
 		private void menuItemExit_Click(object sender, System.EventArgs e)
@@ -728,6 +731,7 @@ namespace UnJumble2
             
             Graphics g = e.Graphics;
             g.DrawImage(bmp, 0, 0);
+            bmp.Dispose();
 
         }
 
@@ -904,6 +908,7 @@ namespace UnJumble2
             Form highScoreForm = new UnJumble2.HighScore();
             highScoreForm.Owner = this;
             highScoreForm.ShowDialog();
+            highScoreForm.Dispose();
         }
 
 		private void menuItem4_Click(object sender, System.EventArgs e)
@@ -992,6 +997,7 @@ namespace UnJumble2
                                 remainingTime, m_iDifficultyLevel, m_strOriginalRandomWord.ToUpper());
                 formResults.Owner = this;
                 formResults.ShowDialog();
+                formResults.Dispose();
 
                 // The time bonus is one point per remaining second. The level then advances and
                 // the next word loads.

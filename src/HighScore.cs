@@ -265,6 +265,7 @@ namespace UnJumble2
 			oBitmap = ImageLoader.LoadBitmap("Result.PNG");
 			Graphics g = e.Graphics;
 			g.DrawImage(oBitmap, 0,0);
+			oBitmap.Dispose();
 		}
 
 		public void InitializeLabels()

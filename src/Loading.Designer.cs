@@ -82,6 +82,7 @@ namespace UnJumble2
             Graphics g = e.Graphics;
 
             g.DrawImage(image, 0, 0);
+            image.Dispose();
         }
     }
 }

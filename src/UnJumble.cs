@@ -406,6 +406,7 @@ namespace UnJumble2
 			Bitmap bitmap = ImageLoader.LoadBitmap("Result.PNG");
 			Graphics graphics = e.Graphics;
 			graphics.DrawImage(bitmap, 0, 0);
+			bitmap.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)
@@ -466,6 +467,7 @@ namespace UnJumble2
 			Bitmap bitmap = ImageLoader.LoadBitmap("Result.PNG");
 			Graphics graphics = e.Graphics;
 			graphics.DrawImage(bitmap, 0, 0);
+			bitmap.Dispose();
 		}
 
 		private void btn_Back_Click(object sender, EventArgs e)
@@ -573,6 +575,7 @@ namespace UnJumble2
 			Bitmap bitmap = ImageLoader.LoadBitmap("title.JPG");
 			Graphics graphics = e.Graphics;
 			graphics.DrawImage(bitmap, 0, 0);
+			bitmap.Dispose();
 		}
 
 		private void MainForm_Paint(object sender, PaintEventArgs e)
@@ -580,6 +583,7 @@ namespace UnJumble2
 			Bitmap bitmap = ImageLoader.LoadBitmap("Result.PNG");
 			Graphics graphics = e.Graphics;
 			graphics.DrawImage(bitmap, 0, 0);
+			bitmap.Dispose();
 		}
 
 		private void btn_NewGame_Click(object sender, EventArgs e)
@@ -606,6 +610,7 @@ namespace UnJumble2
 			this.formInstructions = new HelpForm();
 			this.formInstructions.Owner = this;
 			this.formInstructions.ShowDialog();
+			this.formInstructions.Dispose();
 		}
 
 		private void btn_About_Click(object sender, EventArgs e)
@@ -614,6 +619,7 @@ namespace UnJumble2
 			this.formAbout = new AboutForm();
 			this.formAbout.Owner = this;
 			this.formAbout.ShowDialog();
+			this.formAbout.Dispose();
 		}
 
 		private void btn_Exit_Click(object sender, EventArgs e)
