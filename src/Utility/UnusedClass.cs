@@ -10,7 +10,7 @@ namespace UnJumble2.Utility
 	{
 		public static void WriteRawDataToFile(string strData, string strFilePath, string key)
 		{
-			FileStream stream = new FileStream(strFilePath, FileMode.OpenOrCreate, FileAccess.Write);
+			FileStream stream = new FileStream(strFilePath, FileMode.Create, FileAccess.Write);
 			StreamWriter streamWriter = new StreamWriter(stream);
 			Encryptor encryptor = new Encryptor();
 			string value = encryptor.Encrypt(strData, key);
