@@ -409,6 +409,8 @@ namespace UnJumble2
                                     "UnJumble",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Warning);
+                    m_iLevel = 1;
+                    m_iPointsEarned = 0;
                 }
             }
             else if (m_GameStartInfo == GAMESTARTINFO.GSINFO_NEW)
@@ -742,7 +744,7 @@ namespace UnJumble2
         private void menuItemOptions_Click(object sender, System.EventArgs e)
         {
             this.Enabled = false;
-            formWordLoading.ShowDialog();
+            formOptions.ShowDialog();
             Application.DoEvents();
             this.Enabled = true;
             this.Visible = true;
