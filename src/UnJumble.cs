@@ -86,11 +86,11 @@ namespace UnJumble2
 				this.sortPairs();
 				return;
 			}
-			if (this.mNameScorePairs.Count == 6)
+			if (this.mNameScorePairs.Count == MAX_ENTRIES)
 			{
 				if (pair.score >= this.mNameScorePairs[this.mNameScorePairs.Count - 1].score)
 				{
-					this.mNameScorePairs.RemoveAt(5);
+					this.mNameScorePairs.RemoveAt(MAX_ENTRIES - 1);
 					this.mNameScorePairs.Add(pair);
 				}
 			}
@@ -110,14 +110,14 @@ namespace UnJumble2
 		public string getObjectData()
 		{
 			string text = "SCORE;";
-			int num = 0;
+			int count = 0;
 			foreach (nameScorePair nameScorePair in this.mNameScorePairs)
 			{
-				num++;
+				count++;
 				text += nameScorePair.name;
 				text += "=";
 				text += nameScorePair.score;
-				if (num != 6)
+				if (count != MAX_ENTRIES)
 				{
 					text += ":";
 				}
@@ -127,31 +127,19 @@ namespace UnJumble2
 
 		public void setObjectData(string strData)
 		{
-			char[] separator = new char[]
-			{
-				';'
-			};
-			string[] array = strData.Split(separator);
+			string[] sections = strData.Split(';');
 			this.mNameScorePairs.Clear();
 			nameScorePair nameScorePair = null;
-			if (array[0] == "SCORE")
+			if (sections[0] == "SCORE")
 			{
-				char[] separator2 = new char[]
+				foreach (string entry in sections[1].Split(':'))
 				{
-					':'
-				};
-				foreach (string text in array[1].Split(separator2))
-				{
-					if (text.Length > 0)
+					if (entry.Length > 0)
 					{
-						char[] separator3 = new char[]
-						{
-							'='
-						};
-						string[] array3 = text.Split(separator3);
+						string[] nameAndScore = entry.Split('=');
 						nameScorePair = new nameScorePair();
-						nameScorePair.name = array3[0];
-						nameScorePair.score = Convert.ToInt32(array3[1]);
+						nameScorePair.name = nameAndScore[0];
+						nameScorePair.score = Convert.ToInt32(nameAndScore[1]);
 						this.mNameScorePairs.Add(nameScorePair);
 					}
 				}
@@ -226,36 +214,23 @@ namespace UnJumble2
 
 		public void setObjectData(string strData)
 		{
-			char[] separator = new char[]
+			string[] sections = strData.Split(';');
+			if (sections[0] == "SAVE")
 			{
-				';'
-			};
-			string[] array = strData.Split(separator);
-			if (array[0] == "SAVE")
-			{
-				char[] separator2 = new char[]
+				foreach (string field in sections[1].Split(':'))
 				{
-					':'
-				};
-				string[] array3 = array[1].Split(separator2);
-				foreach (string text in array3)
-				{
-					char[] separator3 = new char[]
+					string[] nameAndValue = field.Split('=');
+					if (nameAndValue[0] == "LEVEL")
 					{
-						'='
-					};
-					string[] array4 = text.Split(separator3);
-					if (array4[0] == "LEVEL")
-					{
-						this.mLevel = Convert.ToInt32(array4[1]);
+						this.mLevel = Convert.ToInt32(nameAndValue[1]);
 					}
-					if (array4[0] == "POINTS")
+					if (nameAndValue[0] == "POINTS")
 					{
-						this.mPoints = Convert.ToInt32(array4[1]);
+						this.mPoints = Convert.ToInt32(nameAndValue[1]);
 					}
-					if (array4[0] == "DIFFICULTY")
+					if (nameAndValue[0] == "DIFFICULTY")
 					{
-						this.mDifficulty = Convert.ToInt32(array4[1]);
+						this.mDifficulty = Convert.ToInt32(nameAndValue[1]);
 					}
 				}
 			}
@@ -310,16 +285,15 @@ namespace UnJumble2
 		{
 			try
 			{
-				List<string> list = FileIOClass.ReadRawDataFromFile(this.mDataFileName, this.mEncryptionKey);
-				foreach (string text in list)
+				foreach (string objectData in FileIOClass.ReadRawDataFromFile(this.mDataFileName, this.mEncryptionKey))
 				{
-					if (text.Contains("SCORE"))
+					if (objectData.Contains("SCORE"))
 					{
-						this.mGameScore.setObjectData(text);
+						this.mGameScore.setObjectData(objectData);
 					}
-					if (text.Contains("SAVE"))
+					if (objectData.Contains("SAVE"))
 					{
-						this.mGameSave.setObjectData(text);
+						this.mGameSave.setObjectData(objectData);
 					}
 				}
 			}
@@ -347,8 +321,7 @@ namespace UnJumble2
 
 		private string getGameDataString()
 		{
-			string text = "";
-			text = this.mGameScore.getObjectData();
+			string text = this.mGameScore.getObjectData();
 			text += "|";
 			return text + this.mGameSave.getObjectData();
 		}

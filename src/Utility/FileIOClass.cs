@@ -13,8 +13,8 @@ namespace UnJumble2.Utility
 			FileStream stream = new FileStream(strFilePath, FileMode.Create, FileAccess.Write);
 			StreamWriter streamWriter = new StreamWriter(stream);
 			Encryptor encryptor = new Encryptor();
-			string value = encryptor.Encrypt(strData, key);
-			streamWriter.WriteLine(value);
+			string encryptedData = encryptor.Encrypt(strData, key);
+			streamWriter.WriteLine(encryptedData);
 			streamWriter.Close();
 			stream.Close();
 		}
@@ -33,12 +33,7 @@ namespace UnJumble2.Utility
 				{
 					data = encryptor.Decrypt(text, key);
 				}
-				char[] separator = new char[]
-				{
-					'|'
-				};
-				string[] array = data.Split(separator);
-				foreach (string item in array)
+				foreach (string item in data.Split('|'))
 				{
 					result.Add(item);
 				}
@@ -73,54 +68,52 @@ namespace UnJumble2.Utility
 			cryptoStream.Write(bytes, 0, bytes.Length);
 			cryptoStream.FlushFinalBlock();
 			memoryStream.Close();
-			byte[] inArray = memoryStream.ToArray();
-			return Convert.ToBase64String(inArray);
+			byte[] encryptedBytes = memoryStream.ToArray();
+			return Convert.ToBase64String(encryptedBytes);
 		}
 
 		public string Decrypt(string Contents, string Key)
 		{
-			byte[] array = Convert.FromBase64String(Contents);
-			MemoryStream stream = new MemoryStream(array, 0, array.Length);
+			byte[] encryptedBytes = Convert.FromBase64String(Contents);
+			MemoryStream stream = new MemoryStream(encryptedBytes, 0, encryptedBytes.Length);
 			this.symmetricAlgorithm.Key = this.GetLegalKey(Key);
 			this.symmetricAlgorithm.IV = this.GetLegalIV();
 			ICryptoTransform transform = this.symmetricAlgorithm.CreateDecryptor();
-			CryptoStream stream2 = new CryptoStream(stream, transform, CryptoStreamMode.Read);
-			StreamReader streamReader = new StreamReader(stream2);
+			CryptoStream cryptoStream = new CryptoStream(stream, transform, CryptoStreamMode.Read);
+			StreamReader streamReader = new StreamReader(cryptoStream);
 			return streamReader.ReadToEnd();
 		}
 
 		private byte[] GetLegalKey(string Key)
 		{
-			string text = Key;
+			string legalKey = Key;
 			this.symmetricAlgorithm.GenerateKey();
-			byte[] key = this.symmetricAlgorithm.Key;
-			int num = key.Length;
-			if (text.Length > num)
+			int keyLength = this.symmetricAlgorithm.Key.Length;
+			if (legalKey.Length > keyLength)
 			{
-				text = text.Substring(0, num);
+				legalKey = legalKey.Substring(0, keyLength);
 			}
-			else if (text.Length < num)
+			else if (legalKey.Length < keyLength)
 			{
-				text = text.PadRight(num, ' ');
+				legalKey = legalKey.PadRight(keyLength, ' ');
 			}
-			return Encoding.ASCII.GetBytes(text);
+			return Encoding.ASCII.GetBytes(legalKey);
 		}
 
 		private byte[] GetLegalIV()
 		{
-			string text = this.initialIV;
+			string legalIV = this.initialIV;
 			this.symmetricAlgorithm.GenerateIV();
-			byte[] iv = this.symmetricAlgorithm.IV;
-			int num = iv.Length;
-			if (text.Length > num)
+			int ivLength = this.symmetricAlgorithm.IV.Length;
+			if (legalIV.Length > ivLength)
 			{
-				text = text.Substring(0, num);
+				legalIV = legalIV.Substring(0, ivLength);
 			}
-			else if (text.Length < num)
+			else if (legalIV.Length < ivLength)
 			{
-				text = text.PadRight(num, ' ');
+				legalIV = legalIV.PadRight(ivLength, ' ');
 			}
-			return Encoding.ASCII.GetBytes(text);
+			return Encoding.ASCII.GetBytes(legalIV);
 		}
 
 		private SymmetricAlgorithm symmetricAlgorithm;
