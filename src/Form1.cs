@@ -17,17 +17,17 @@ namespace UnJumble2
 		private System.ComponentModel.IContainer components;
 
 		private MainMenu mainMenu1;
-		private MenuItem menuItem1;
-		private MenuItem menuItem2;
+		private MenuItem menuItemMenu;
+		private MenuItem menuItemNewGame;
 		private MenuItem menuItemHelp;
 		private MenuItem menuItemAbout;
-		private MenuItem menuItem9;
+		private MenuItem menuItemSeparator;
 		private MenuItem menuItemOptions;
-		private MenuItem menuItem7;
+		private MenuItem menuItemExit;
 		private Label labelOutput;
 		private Label labelTargetCount;
 		private Panel panelResult;
-		private System.Windows.Forms.MenuItem menuItem6;
+		private System.Windows.Forms.MenuItem menuItemLevel;
 		private System.Windows.Forms.MenuItem menuItemAmateur;
 		private System.Windows.Forms.MenuItem menuItemPro;
 		private System.Windows.Forms.MenuItem menuItemChampion;
@@ -50,7 +50,7 @@ namespace UnJumble2
         /// The eight letter buttons, indexed 0 to 7 in screen order. Index i shows character i of
         /// the current word.
         /// </summary>
-        private Array m_oAlphabetButtons = new GradientFilledButton[8];
+        private GradientFilledButton[] m_oAlphabetButtons = new GradientFilledButton[8];
         private Array m_bmpAlphabetBitmaps = new Bitmap[26];
         private Array m_bmpPanelBitmaps = new Bitmap[8];
         private int m_iPossibleWords = 0;
@@ -61,7 +61,7 @@ namespace UnJumble2
         /// <summary>
         /// One flag per letter button. True means the letter is already placed in the entered word.
         /// </summary>
-        private Array m_bUsedArray = new bool[8];
+        private bool[] m_bUsedArray = new bool[8];
         private Dictionary m_Dictionary;
         private int m_iTargetPoints = -1;
         private int m_iResult = -1;
@@ -78,16 +78,16 @@ namespace UnJumble2
         private Form formResults = null;
         private Form formHelp = null;
         private Form formAbout = null;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label labelRemWords;
-        private System.Windows.Forms.Label labelLevel2;
+        private System.Windows.Forms.Label labelTime;
+        private System.Windows.Forms.Label labelPossibleWords;
+        private System.Windows.Forms.Label labelLevelText;
         private System.Windows.Forms.Panel panelWords;
-        private System.Windows.Forms.Label labelFWordsCount;
-        private System.Windows.Forms.Label labelRWordsCount;
+        private System.Windows.Forms.Label labelWordsFoundCount;
+        private System.Windows.Forms.Label labelPossibleWordsCount;
         private System.Windows.Forms.Label labelWordsFound;
         private System.Windows.Forms.Label labelTarget;
-        private System.Windows.Forms.MenuItem menuItem3;
-		private System.Windows.Forms.MenuItem menuItem4;
+        private System.Windows.Forms.MenuItem menuItemHighScores;
+		private System.Windows.Forms.MenuItem menuItemLoadGame;
 
         String m_ApplicationPath = "NULL";
 
@@ -295,9 +295,9 @@ namespace UnJumble2
         {
             for (int i = 0; i < 8; i++)
             {
-                GradientFilledButton obj = (GradientFilledButton)m_oAlphabetButtons.GetValue(i);
-                obj.Text = "";
-                obj.Invalidate();
+                GradientFilledButton button = m_oAlphabetButtons[i];
+                button.Text = "";
+                button.Invalidate();
             }
             return;
         }
@@ -543,8 +543,8 @@ namespace UnJumble2
             // clicked again.
             RefreshUsedArray();
 
-            labelRWordsCount.Text = m_iPossibleWords.ToString();
-            labelFWordsCount.Text = m_iWordsFound.ToString();
+            labelPossibleWordsCount.Text = m_iPossibleWords.ToString();
+            labelWordsFoundCount.Text = m_iWordsFound.ToString();
 
             // One tick per second. Each tick removes one second of the time budget.
             timer.Interval = 1000;
@@ -561,11 +561,9 @@ namespace UnJumble2
 
             for(int i =0; i < 8; i++)
             {
-                char c = charArray[i];
-
-                GradientFilledButton obj = (GradientFilledButton)m_oAlphabetButtons.GetValue(i);
-                obj.Text = charArray[i].ToString();
-                obj.Invalidate();
+                GradientFilledButton button = m_oAlphabetButtons[i];
+                button.Text = charArray[i].ToString();
+                button.Invalidate();
             }
         }
 
@@ -579,8 +577,7 @@ namespace UnJumble2
             panelResult.Visible = false;
             if (m_strCurrentWord.Length == 0)
                 return;
-            bool val = (bool)m_bUsedArray.GetValue(0);
-            if (val == false)
+            if (m_bUsedArray[0] == false)
             {
                 labelOutput.Text = labelOutput.Text + m_strCurrentWord[0];
                 btnLetter1.Text = "";
@@ -595,8 +592,7 @@ namespace UnJumble2
             panelResult.Visible = false;
             if (m_strCurrentWord.Length == 0)
                 return;
-            bool val = (bool)m_bUsedArray.GetValue(1);
-            if (val == false)
+            if (m_bUsedArray[1] == false)
             {
                 labelOutput.Text = labelOutput.Text + m_strCurrentWord[1];
                 btnLetter2.Text = "";
@@ -611,8 +607,7 @@ namespace UnJumble2
             panelResult.Visible = false;
             if (m_strCurrentWord.Length == 0)
                 return;
-            bool val = (bool)m_bUsedArray.GetValue(2);
-            if (val == false)
+            if (m_bUsedArray[2] == false)
             {
                 labelOutput.Text = labelOutput.Text + m_strCurrentWord[2];
                 btnLetter3.Text = "";
@@ -627,8 +622,7 @@ namespace UnJumble2
             panelResult.Visible = false;
             if (m_strCurrentWord.Length == 0)
                 return;
-            bool val = (bool)m_bUsedArray.GetValue(3);
-            if (val == false)
+            if (m_bUsedArray[3] == false)
             {
                 labelOutput.Text = labelOutput.Text + m_strCurrentWord[3];
                 btnLetter4.Text = "";
@@ -643,8 +637,7 @@ namespace UnJumble2
             panelResult.Visible = false;
             if (m_strCurrentWord.Length == 0)
                 return;
-            bool val = (bool)m_bUsedArray.GetValue(4);
-            if (val == false)
+            if (m_bUsedArray[4] == false)
             {
                 labelOutput.Text = labelOutput.Text + m_strCurrentWord[4];
                 btnLetter5.Text = "";
@@ -659,8 +652,7 @@ namespace UnJumble2
             panelResult.Visible = false;
             if (m_strCurrentWord.Length == 0)
                 return;
-            bool val = (bool)m_bUsedArray.GetValue(5);
-            if (val == false)
+            if (m_bUsedArray[5] == false)
             {
                 labelOutput.Text = labelOutput.Text + m_strCurrentWord[5];
                 btnLetter6.Text = "";
@@ -675,9 +667,7 @@ namespace UnJumble2
             panelResult.Visible = false;
             if (m_strCurrentWord.Length == 0)
                 return;
-            bool val = (bool)m_bUsedArray.GetValue(6);
-            
-            if (val == false)
+            if (m_bUsedArray[6] == false)
             {
                 labelOutput.Text = labelOutput.Text + m_strCurrentWord[6];
                 btnLetter7.Text = "";
@@ -691,8 +681,7 @@ namespace UnJumble2
             panelResult.Visible = false;
             if (m_strCurrentWord.Length == 0)
                 return;
-            bool val = (bool)m_bUsedArray.GetValue(7);
-            if (val == false)
+            if (m_bUsedArray[7] == false)
             {
                 labelOutput.Text = labelOutput.Text + m_strCurrentWord[7];
                 btnLetter8.Text = "";
@@ -905,7 +894,7 @@ namespace UnJumble2
             SoundPlayer.setSoundFlag(m_bEnableSound);
         }
 
-		private void menuItem3_Click(object sender, System.EventArgs e)
+		private void menuItemHighScores_Click(object sender, System.EventArgs e)
         {
             Form highScoreForm = new UnJumble2.HighScore();
             highScoreForm.Owner = this;
@@ -913,7 +902,7 @@ namespace UnJumble2
             highScoreForm.Dispose();
         }
 
-		private void menuItem4_Click(object sender, System.EventArgs e)
+		private void menuItemLoadGame_Click(object sender, System.EventArgs e)
         {
             setGameStartInfo(GAMESTARTINFO.GSINFO_LOAD);
             StartNewGame();
@@ -954,8 +943,8 @@ namespace UnJumble2
                 // five-letter word adds 50.
                 m_iPointsEarned += (currentEnteredWord.Length * 10);
 
-                labelRWordsCount.Text = m_iPossibleWords.ToString();
-                labelFWordsCount.Text = m_iWordsFound.ToString();
+                labelPossibleWordsCount.Text = m_iPossibleWords.ToString();
+                labelWordsFoundCount.Text = m_iWordsFound.ToString();
                 // The word is marked as used only after a match, so the dictionary can report the
                 // same word differently on a second submit.
                 m_Dictionary.MarkWordAsUsed(iWordLocation);
@@ -1038,20 +1027,20 @@ namespace UnJumble2
         private void InitializeComponent()
         {
             this.mainMenu1 = new System.Windows.Forms.MainMenu();
-            this.menuItem1 = new System.Windows.Forms.MenuItem();
-            this.menuItem2 = new System.Windows.Forms.MenuItem();
-            this.menuItem4 = new System.Windows.Forms.MenuItem();
-            this.menuItem9 = new System.Windows.Forms.MenuItem();
-            this.menuItem3 = new System.Windows.Forms.MenuItem();
+            this.menuItemMenu = new System.Windows.Forms.MenuItem();
+            this.menuItemNewGame = new System.Windows.Forms.MenuItem();
+            this.menuItemLoadGame = new System.Windows.Forms.MenuItem();
+            this.menuItemSeparator = new System.Windows.Forms.MenuItem();
+            this.menuItemHighScores = new System.Windows.Forms.MenuItem();
             this.menuItemOptions = new System.Windows.Forms.MenuItem();
-            this.menuItem6 = new System.Windows.Forms.MenuItem();
+            this.menuItemLevel = new System.Windows.Forms.MenuItem();
             this.menuItemAmateur = new System.Windows.Forms.MenuItem();
             this.menuItemPro = new System.Windows.Forms.MenuItem();
             this.menuItemChampion = new System.Windows.Forms.MenuItem();
             this.menuItemSound = new System.Windows.Forms.MenuItem();
             this.menuItemHelp = new System.Windows.Forms.MenuItem();
             this.menuItemAbout = new System.Windows.Forms.MenuItem();
-            this.menuItem7 = new System.Windows.Forms.MenuItem();
+            this.menuItemExit = new System.Windows.Forms.MenuItem();
             this.labelOutput = new System.Windows.Forms.Label();
             this.labelTargetCount = new System.Windows.Forms.Label();
             this.panelResult = new System.Windows.Forms.Panel();
@@ -1061,65 +1050,65 @@ namespace UnJumble2
             this.panelTitle = new System.Windows.Forms.Panel();
             this.labelPointsText = new System.Windows.Forms.Label();
             this.labelPointsValue = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.labelRemWords = new System.Windows.Forms.Label();
-            this.labelLevel2 = new System.Windows.Forms.Label();
+            this.labelTime = new System.Windows.Forms.Label();
+            this.labelPossibleWords = new System.Windows.Forms.Label();
+            this.labelLevelText = new System.Windows.Forms.Label();
             this.panelWords = new System.Windows.Forms.Panel();
             this.labelTarget = new System.Windows.Forms.Label();
-            this.labelFWordsCount = new System.Windows.Forms.Label();
-            this.labelRWordsCount = new System.Windows.Forms.Label();
+            this.labelWordsFoundCount = new System.Windows.Forms.Label();
+            this.labelPossibleWordsCount = new System.Windows.Forms.Label();
             this.labelWordsFound = new System.Windows.Forms.Label();
             this.panelWords.SuspendLayout();
             this.SuspendLayout();
             // 
             // mainMenu1
             // 
-            this.mainMenu1.MenuItems.Add(this.menuItem1);
-            this.mainMenu1.MenuItems.Add(this.menuItem7);
+            this.mainMenu1.MenuItems.Add(this.menuItemMenu);
+            this.mainMenu1.MenuItems.Add(this.menuItemExit);
             // 
-            // menuItem1
+            // menuItemMenu
             // 
-            this.menuItem1.MenuItems.Add(this.menuItem2);
-            this.menuItem1.MenuItems.Add(this.menuItem4);
-            this.menuItem1.MenuItems.Add(this.menuItem9);
-            this.menuItem1.MenuItems.Add(this.menuItem3);
-            this.menuItem1.MenuItems.Add(this.menuItemOptions);
-            this.menuItem1.MenuItems.Add(this.menuItemHelp);
-            this.menuItem1.MenuItems.Add(this.menuItemAbout);
-            this.menuItem1.Text = "Menu";
+            this.menuItemMenu.MenuItems.Add(this.menuItemNewGame);
+            this.menuItemMenu.MenuItems.Add(this.menuItemLoadGame);
+            this.menuItemMenu.MenuItems.Add(this.menuItemSeparator);
+            this.menuItemMenu.MenuItems.Add(this.menuItemHighScores);
+            this.menuItemMenu.MenuItems.Add(this.menuItemOptions);
+            this.menuItemMenu.MenuItems.Add(this.menuItemHelp);
+            this.menuItemMenu.MenuItems.Add(this.menuItemAbout);
+            this.menuItemMenu.Text = "Menu";
             // 
-            // menuItem2
+            // menuItemNewGame
             // 
-            this.menuItem2.Text = "New Game";
-            this.menuItem2.Click += new System.EventHandler(this.menuItemNewGame_Click);
+            this.menuItemNewGame.Text = "New Game";
+            this.menuItemNewGame.Click += new System.EventHandler(this.menuItemNewGame_Click);
             // 
-            // menuItem4
+            // menuItemLoadGame
             // 
-            this.menuItem4.Text = "Load Game";
-            this.menuItem4.Click += new System.EventHandler(this.menuItem4_Click);
+            this.menuItemLoadGame.Text = "Load Game";
+            this.menuItemLoadGame.Click += new System.EventHandler(this.menuItemLoadGame_Click);
             // 
-            // menuItem9
+            // menuItemSeparator
             // 
-            this.menuItem9.Text = "-";
+            this.menuItemSeparator.Text = "-";
             // 
-            // menuItem3
+            // menuItemHighScores
             // 
-            this.menuItem3.Text = "High Scores";
-            this.menuItem3.Click += new System.EventHandler(this.menuItem3_Click);
+            this.menuItemHighScores.Text = "High Scores";
+            this.menuItemHighScores.Click += new System.EventHandler(this.menuItemHighScores_Click);
             // 
             // menuItemOptions
             // 
-            this.menuItemOptions.MenuItems.Add(this.menuItem6);
+            this.menuItemOptions.MenuItems.Add(this.menuItemLevel);
             this.menuItemOptions.MenuItems.Add(this.menuItemSound);
             this.menuItemOptions.Text = "Options";
             this.menuItemOptions.Click += new System.EventHandler(this.menuItemOptions_Click);
             // 
-            // menuItem6
+            // menuItemLevel
             // 
-            this.menuItem6.MenuItems.Add(this.menuItemAmateur);
-            this.menuItem6.MenuItems.Add(this.menuItemPro);
-            this.menuItem6.MenuItems.Add(this.menuItemChampion);
-            this.menuItem6.Text = "Level";
+            this.menuItemLevel.MenuItems.Add(this.menuItemAmateur);
+            this.menuItemLevel.MenuItems.Add(this.menuItemPro);
+            this.menuItemLevel.MenuItems.Add(this.menuItemChampion);
+            this.menuItemLevel.Text = "Level";
             // 
             // menuItemAmateur
             // 
@@ -1153,10 +1142,10 @@ namespace UnJumble2
             this.menuItemAbout.Text = "About";
             this.menuItemAbout.Click += new System.EventHandler(this.menuItemAbout_Click);
             // 
-            // menuItem7
+            // menuItemExit
             // 
-            this.menuItem7.Text = "Exit";
-            this.menuItem7.Click += new System.EventHandler(this.menuItemExit_Click);
+            this.menuItemExit.Text = "Exit";
+            this.menuItemExit.Click += new System.EventHandler(this.menuItemExit_Click);
             // 
             // labelOutput
             // 
@@ -1233,42 +1222,42 @@ namespace UnJumble2
             this.labelPointsValue.Name = "labelPointsValue";
             this.labelPointsValue.Size = new System.Drawing.Size(37, 12);
             // 
-            // label1
+            // labelTime
             // 
-            this.label1.BackColor = System.Drawing.Color.Black;
-            this.label1.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.label1.ForeColor = System.Drawing.Color.White;
-            this.label1.Location = new System.Drawing.Point(14, 50);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(28, 15);
-            this.label1.Text = "Time";
+            this.labelTime.BackColor = System.Drawing.Color.Black;
+            this.labelTime.Font = new System.Drawing.Font("Tahoma", 8F);
+            this.labelTime.ForeColor = System.Drawing.Color.White;
+            this.labelTime.Location = new System.Drawing.Point(14, 50);
+            this.labelTime.Name = "labelTime";
+            this.labelTime.Size = new System.Drawing.Size(28, 15);
+            this.labelTime.Text = "Time";
             // 
-            // labelRemWords
+            // labelPossibleWords
             // 
-            this.labelRemWords.BackColor = System.Drawing.Color.Black;
-            this.labelRemWords.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.labelRemWords.ForeColor = System.Drawing.Color.White;
-            this.labelRemWords.Location = new System.Drawing.Point(13, 128);
-            this.labelRemWords.Name = "labelRemWords";
-            this.labelRemWords.Size = new System.Drawing.Size(77, 15);
-            this.labelRemWords.Text = "Possible Words";
+            this.labelPossibleWords.BackColor = System.Drawing.Color.Black;
+            this.labelPossibleWords.Font = new System.Drawing.Font("Tahoma", 8F);
+            this.labelPossibleWords.ForeColor = System.Drawing.Color.White;
+            this.labelPossibleWords.Location = new System.Drawing.Point(13, 128);
+            this.labelPossibleWords.Name = "labelPossibleWords";
+            this.labelPossibleWords.Size = new System.Drawing.Size(77, 15);
+            this.labelPossibleWords.Text = "Possible Words";
             // 
-            // labelLevel2
+            // labelLevelText
             // 
-            this.labelLevel2.BackColor = System.Drawing.Color.Black;
-            this.labelLevel2.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.labelLevel2.ForeColor = System.Drawing.Color.White;
-            this.labelLevel2.Location = new System.Drawing.Point(14, 91);
-            this.labelLevel2.Name = "labelLevel2";
-            this.labelLevel2.Size = new System.Drawing.Size(29, 15);
-            this.labelLevel2.Text = "Level";
+            this.labelLevelText.BackColor = System.Drawing.Color.Black;
+            this.labelLevelText.Font = new System.Drawing.Font("Tahoma", 8F);
+            this.labelLevelText.ForeColor = System.Drawing.Color.White;
+            this.labelLevelText.Location = new System.Drawing.Point(14, 91);
+            this.labelLevelText.Name = "labelLevelText";
+            this.labelLevelText.Size = new System.Drawing.Size(29, 15);
+            this.labelLevelText.Text = "Level";
             // 
             // panelWords
             // 
             this.panelWords.BackColor = System.Drawing.Color.Black;
             this.panelWords.Controls.Add(this.labelTarget);
-            this.panelWords.Controls.Add(this.labelFWordsCount);
-            this.panelWords.Controls.Add(this.labelRWordsCount);
+            this.panelWords.Controls.Add(this.labelWordsFoundCount);
+            this.panelWords.Controls.Add(this.labelPossibleWordsCount);
             this.panelWords.Controls.Add(this.labelWordsFound);
             this.panelWords.Location = new System.Drawing.Point(10, 68);
             this.panelWords.Name = "panelWords";
@@ -1284,23 +1273,23 @@ namespace UnJumble2
             this.labelTarget.Size = new System.Drawing.Size(62, 26);
             this.labelTarget.Text = "Target";
             // 
-            // labelFWordsCount
+            // labelWordsFoundCount
             // 
-            this.labelFWordsCount.BackColor = System.Drawing.Color.Black;
-            this.labelFWordsCount.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.labelFWordsCount.ForeColor = System.Drawing.Color.White;
-            this.labelFWordsCount.Location = new System.Drawing.Point(91, 41);
-            this.labelFWordsCount.Name = "labelFWordsCount";
-            this.labelFWordsCount.Size = new System.Drawing.Size(37, 12);
+            this.labelWordsFoundCount.BackColor = System.Drawing.Color.Black;
+            this.labelWordsFoundCount.Font = new System.Drawing.Font("Tahoma", 8F);
+            this.labelWordsFoundCount.ForeColor = System.Drawing.Color.White;
+            this.labelWordsFoundCount.Location = new System.Drawing.Point(91, 41);
+            this.labelWordsFoundCount.Name = "labelWordsFoundCount";
+            this.labelWordsFoundCount.Size = new System.Drawing.Size(37, 12);
             // 
-            // labelRWordsCount
+            // labelPossibleWordsCount
             // 
-            this.labelRWordsCount.BackColor = System.Drawing.Color.Black;
-            this.labelRWordsCount.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.labelRWordsCount.ForeColor = System.Drawing.Color.White;
-            this.labelRWordsCount.Location = new System.Drawing.Point(90, 60);
-            this.labelRWordsCount.Name = "labelRWordsCount";
-            this.labelRWordsCount.Size = new System.Drawing.Size(37, 12);
+            this.labelPossibleWordsCount.BackColor = System.Drawing.Color.Black;
+            this.labelPossibleWordsCount.Font = new System.Drawing.Font("Tahoma", 8F);
+            this.labelPossibleWordsCount.ForeColor = System.Drawing.Color.White;
+            this.labelPossibleWordsCount.Location = new System.Drawing.Point(90, 60);
+            this.labelPossibleWordsCount.Name = "labelPossibleWordsCount";
+            this.labelPossibleWordsCount.Size = new System.Drawing.Size(37, 12);
             // 
             // labelWordsFound
             // 
@@ -1319,9 +1308,9 @@ namespace UnJumble2
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(240, 268);
-            this.Controls.Add(this.labelRemWords);
-            this.Controls.Add(this.labelLevel2);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.labelPossibleWords);
+            this.Controls.Add(this.labelLevelText);
+            this.Controls.Add(this.labelTime);
             this.Controls.Add(this.labelPointsValue);
             this.Controls.Add(this.labelPointsText);
             this.Controls.Add(this.panelTitle);

@@ -43,7 +43,7 @@ namespace UnJumble2.Tests
                 Assert.Equal("0", Ui.Text(game, "labelPointsValue"));
                 Assert.Equal("1", Ui.Text(game, "labelLevel"));
                 Assert.Equal(Ui.Get<int>(game, "m_iTargetPoints").ToString(), Ui.Text(game, "labelTargetCount"));
-                Assert.Equal(Ui.PossibleWords(game).Count.ToString(), Ui.Text(game, "labelRWordsCount"));
+                Assert.Equal(Ui.PossibleWords(game).Count.ToString(), Ui.Text(game, "labelPossibleWordsCount"));
                 ProgressBar bar = Ui.Get<ProgressBar>(game, "progressBarTimer");
                 Assert.True(bar.Value > 0 && bar.Value == bar.Maximum);
                 Assert.True(Ui.Get<Timer>(game, "timer").Enabled);
@@ -78,7 +78,7 @@ namespace UnJumble2.Tests
                 Ui.Set(game, "m_iTargetPoints", 100);
                 Ui.Click(game, "btnSubmit");
                 Assert.Equal(-1, Ui.Get<int>(game, "m_iResult"));
-                Assert.Equal("0", Ui.Text(game, "labelFWordsCount"));
+                Assert.Equal("0", Ui.Text(game, "labelWordsFoundCount"));
 
                 // Three letters: 30 points and the target down by 3; from four, twice the length.
                 string shortWord = ShortestWord(game);
@@ -86,7 +86,7 @@ namespace UnJumble2.Tests
                 Ui.Spell(game, shortWord);
                 Ui.Click(game, "btnSubmit");
                 Assert.Equal(1, Ui.Get<int>(game, "m_iResult"));
-                Assert.Equal("1", Ui.Text(game, "labelFWordsCount"));
+                Assert.Equal("1", Ui.Text(game, "labelWordsFoundCount"));
                 Assert.Equal("30", Ui.Text(game, "labelPointsValue"));
                 Assert.Equal("97", Ui.Text(game, "labelTargetCount"));
                 Assert.Equal("", Ui.Text(game, "labelOutput"));
@@ -99,7 +99,7 @@ namespace UnJumble2.Tests
                 Ui.Spell(game, shortWord);
                 Ui.Click(game, "btnSubmit");
                 Assert.Equal(2, Ui.Get<int>(game, "m_iResult"));
-                Assert.Equal("2", Ui.Text(game, "labelFWordsCount"));
+                Assert.Equal("2", Ui.Text(game, "labelWordsFoundCount"));
                 Assert.Equal("110", Ui.Text(game, "labelPointsValue"));
 
                 string notAWord = Tiles(game);
@@ -173,7 +173,7 @@ namespace UnJumble2.Tests
                 Ui.Set(game, "m_iLevel", 7);
                 Ui.Set(game, "m_iPointsEarned", 250);
                 string word = Word(game);
-                Ui.Click(game, "menuItem2");
+                Ui.Click(game, "menuItemNewGame");
                 Assert.Equal("1", Ui.Text(game, "labelLevel"));
                 Assert.Equal("0", Ui.Text(game, "labelPointsValue"));
                 Assert.NotEqual(word, Word(game));
@@ -189,7 +189,7 @@ namespace UnJumble2.Tests
                 Assert.True(Ui.Get<MenuItem>(game, "menuItemChampion").Checked);
                 Assert.False(Ui.Get<MenuItem>(game, "menuItemAmateur").Checked);
 
-                Ui.Click(game, "menuItem2");
+                Ui.Click(game, "menuItemNewGame");
                 int letters = Ui.PossibleWords(game).Sum(item => item.Text.Length);
                 int target = Math.Max(10, (int)(letters * (0.2 + 0.02)));
                 Assert.Equal(target.ToString(), Ui.Text(game, "labelTargetCount"));

@@ -77,7 +77,7 @@ namespace UnJumble2.Tests
             SaveGame(2, 90, 2);
             Ui.Play("btn_NewGame", delegate(Form1 game)
             {
-                Ui.Click(game, "menuItem4");
+                Ui.Click(game, "menuItemLoadGame");
                 Assert.Equal("3", Ui.Text(game, "labelLevel"));
                 Assert.Equal("90", Ui.Text(game, "labelPointsValue"));
                 Assert.True(Ui.Get<MenuItem>(game, "menuItemPro").Checked);
@@ -157,7 +157,7 @@ namespace UnJumble2.Tests
                         rows.Add(Ui.Text(highScore, "labelName" + i) + "=" + Ui.Text(highScore, "labelPoint" + i));
                     Ui.Click(highScore, "btn_Back");
                 });
-                Ui.Click(game, "menuItem3");
+                Ui.Click(game, "menuItemHighScores");
             });
             Assert.Equal(new string[] { "p70=70", "p60=60", "p50=50", "p40=40", "p30=30", "p20=20" }, rows);
         }

@@ -184,7 +184,7 @@ namespace UnJumble2.Tests
             Expect(form => form is Form1 && Get<Timer>(form, "timer").Enabled, delegate(Form form)
             {
                 play((Form1)form);
-                Click(form, "menuItem7");
+                Click(form, "menuItemExit");
             });
             MainForm main = new MainForm();
             main.Show();
