@@ -31,7 +31,7 @@ namespace UnJumble2
         private System.Windows.Forms.Label labelTotalWordsValue;
         private System.Windows.Forms.Label labelWordsFoundValue;
         private System.Windows.Forms.Label labelPointsValue;
-        private System.Windows.Forms.Label labelBonuValue;
+        private System.Windows.Forms.Label labelBonusValue;
         private System.Windows.Forms.Label labelWordValue;
         
         private ImageButton ImgBtn_Next;
@@ -64,7 +64,7 @@ namespace UnJumble2
             this.labelTotalWordsValue = new System.Windows.Forms.Label();
             this.labelWordsFoundValue = new System.Windows.Forms.Label();
             this.labelPointsValue = new System.Windows.Forms.Label();
-            this.labelBonuValue = new System.Windows.Forms.Label();
+            this.labelBonusValue = new System.Windows.Forms.Label();
             this.labelWordValue = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
@@ -149,14 +149,14 @@ namespace UnJumble2
             this.labelPointsValue.Name = "labelPointsValue";
             this.labelPointsValue.Size = new System.Drawing.Size(60, 13);
             // 
-            // labelBonuValue
+            // labelBonusValue
             // 
-            this.labelBonuValue.BackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.labelBonuValue.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.labelBonuValue.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.labelBonuValue.Location = new System.Drawing.Point(144, 177);
-            this.labelBonuValue.Name = "labelBonuValue";
-            this.labelBonuValue.Size = new System.Drawing.Size(60, 13);
+            this.labelBonusValue.BackColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.labelBonusValue.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
+            this.labelBonusValue.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.labelBonusValue.Location = new System.Drawing.Point(144, 177);
+            this.labelBonusValue.Name = "labelBonusValue";
+            this.labelBonusValue.Size = new System.Drawing.Size(60, 13);
             // 
             // labelWordValue
             // 
@@ -175,7 +175,7 @@ namespace UnJumble2
             this.BackColor = System.Drawing.SystemColors.ControlDarkDark;
             this.ClientSize = new System.Drawing.Size(240, 268);
             this.Controls.Add(this.labelWordValue);
-            this.Controls.Add(this.labelBonuValue);
+            this.Controls.Add(this.labelBonusValue);
             this.Controls.Add(this.labelPointsValue);
             this.Controls.Add(this.labelWordsFoundValue);
             this.Controls.Add(this.labelTotalWordsValue);
@@ -300,8 +300,8 @@ namespace UnJumble2
             this.labelTotalWordsValue.Text = this.mTotalWords.ToString();
             this.labelWordsFoundValue.Text = this.mWordsFound.ToString();
             this.labelPointsValue.Text = this.mPoints.ToString();
-            this.labelBonuValue.Text = this.mBonus.ToString();
-            this.labelWordValue.Text = (string) this.mWord.ToString();
+            this.labelBonusValue.Text = this.mBonus.ToString();
+            this.labelWordValue.Text = this.mWord;
 
         }
 

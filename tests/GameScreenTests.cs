@@ -126,7 +126,7 @@ namespace UnJumble2.Tests
                     Assert.Equal(possible.ToString(), Ui.Text(result, "labelTotalWordsValue"));
                     Assert.Equal("1", Ui.Text(result, "labelWordsFoundValue"));
                     Assert.Equal("30", Ui.Text(result, "labelPointsValue"));
-                    Assert.Equal(bonus.ToString(), Ui.Text(result, "labelBonuValue"));
+                    Assert.Equal(bonus.ToString(), Ui.Text(result, "labelBonusValue"));
                     Ui.Click(result, "btnNext");
                 });
                 Ui.Set(game, "m_iTargetPoints", 3);
