@@ -539,11 +539,11 @@ namespace UnJumble2
 		{
 		}
 
-		private void panel1_GotFocus(object sender, EventArgs e)
+		private void panelTitle_GotFocus(object sender, EventArgs e)
 		{
 		}
 
-		private void panel1_Paint(object sender, PaintEventArgs e)
+		private void panelTitle_Paint(object sender, PaintEventArgs e)
 		{
 			Bitmap bitmap = ImageLoader.LoadBitmap("title.JPG");
 			Graphics graphics = e.Graphics;
@@ -567,11 +567,11 @@ namespace UnJumble2
 			this.Enabled = false;
 			this.formLoading.Show();
 			Application.DoEvents();
-			Form form = new Form1();
+			Form1 form = new Form1();
 			this.Enabled = true;
 			this.Visible = true;
 			form.Owner = this;
-			((Form1)form).setGameStartInfo(GAMESTARTINFO.GSINFO_NEW);
+			form.setGameStartInfo(GAMESTARTINFO.GSINFO_NEW);
 			form.ShowDialog();
 			this.formLoading.Close();
 			base.Close();
@@ -609,11 +609,11 @@ namespace UnJumble2
 			this.Enabled = false;
 			this.formLoading.Show();
 			Application.DoEvents();
-			Form form = new Form1();
+			Form1 form = new Form1();
 			this.Enabled = true;
 			this.Visible = true;
 			form.Owner = this;
-			((Form1)form).setGameStartInfo(GAMESTARTINFO.GSINFO_LOAD);
+			form.setGameStartInfo(GAMESTARTINFO.GSINFO_LOAD);
 			form.ShowDialog();
 			this.formLoading.Close();
 			base.Close();
@@ -631,25 +631,25 @@ namespace UnJumble2
 		private void InitializeComponent()
 		{
 			this.mainMenu1 = new MainMenu();
-			this.panel1 = new Panel();
-			this.label1 = new Label();
+			this.panelTitle = new Panel();
+			this.labelVersion = new Label();
 			this.btn_NewGame = new Button();
 			this.btn_Instructions = new Button();
 			this.btn_About = new Button();
 			this.btn_Exit = new Button();
 			this.btn_LoadGame = new Button();
 			base.SuspendLayout();
-			this.panel1.Location = new Point(30, 23);
-			this.panel1.Name = "panel1";
-			this.panel1.Size = new Size(180, 40);
-			this.panel1.Paint += new PaintEventHandler(this.panel1_Paint);
-			this.label1.Font = new Font("Tahoma", 8f, FontStyle.Regular);
-			this.label1.ForeColor = SystemColors.ActiveCaptionText;
-			this.label1.Location = new Point(87, 65);
-			this.label1.Name = "label1";
-			this.label1.Size = new Size(66, 15);
-			this.label1.Text = "Version 2.0";
-			this.label1.TextAlign = ContentAlignment.TopRight;
+			this.panelTitle.Location = new Point(30, 23);
+			this.panelTitle.Name = "panelTitle";
+			this.panelTitle.Size = new Size(180, 40);
+			this.panelTitle.Paint += new PaintEventHandler(this.panelTitle_Paint);
+			this.labelVersion.Font = new Font("Tahoma", 8f, FontStyle.Regular);
+			this.labelVersion.ForeColor = SystemColors.ActiveCaptionText;
+			this.labelVersion.Location = new Point(87, 65);
+			this.labelVersion.Name = "labelVersion";
+			this.labelVersion.Size = new Size(66, 15);
+			this.labelVersion.Text = "Version 2.0";
+			this.labelVersion.TextAlign = ContentAlignment.TopRight;
 			this.btn_NewGame.BackColor = Color.Black;
 			this.btn_NewGame.Font = new Font("Tahoma", 9f, FontStyle.Regular);
 			this.btn_NewGame.ForeColor = Color.White;
@@ -705,8 +705,8 @@ namespace UnJumble2
 			base.Controls.Add(this.btn_About);
 			base.Controls.Add(this.btn_Instructions);
 			base.Controls.Add(this.btn_NewGame);
-			base.Controls.Add(this.label1);
-			base.Controls.Add(this.panel1);
+			base.Controls.Add(this.labelVersion);
+			base.Controls.Add(this.panelTitle);
 			base.Menu = this.mainMenu1;
 			base.Name = "MainForm";
 			this.Text = "UnJumble";
@@ -732,9 +732,9 @@ namespace UnJumble2
 
 		private MainMenu mainMenu1;
 
-		private Panel panel1;
+		private Panel panelTitle;
 
-		private Label label1;
+		private Label labelVersion;
 
 		private Button btn_NewGame;
 

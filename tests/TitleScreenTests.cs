@@ -22,7 +22,7 @@ namespace UnJumble2.Tests
             string[] buttons = null;
             Ui.When<MainForm>(delegate(MainForm main)
             {
-                version = Ui.Text(main, "label1");
+                version = Ui.Text(main, "labelVersion");
                 buttons = new string[] { Ui.Text(main, "btn_NewGame"), Ui.Text(main, "btn_LoadGame"),
                     Ui.Text(main, "btn_Instructions"), Ui.Text(main, "btn_About"), Ui.Text(main, "btn_Exit") };
                 Ui.Click(main, "btn_Exit");
