@@ -101,7 +101,7 @@ namespace UnJumble2
             // 
             // textBoxName
             // 
-            this.textBoxName.BackColor = System.Drawing.Color.FromArgb(((int)(64)), ((int)(64)), ((int)(64)));
+            this.textBoxName.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.textBoxName.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
             this.textBoxName.ForeColor = System.Drawing.Color.White;
             this.textBoxName.Location = new System.Drawing.Point(51, 79);
@@ -178,9 +178,8 @@ namespace UnJumble2
 
 		public static void SetPoints(ref int points)
 		{
-			// Convert.ToInt32 of an int returns it unchanged, so for points 42 mPoints becomes 42;
-			// the caller's variable is not modified.
-			mPoints = Convert.ToInt32(points);
+			// The caller's variable is not modified.
+			mPoints = points;
 		}
     }
 }

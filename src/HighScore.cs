@@ -36,8 +36,8 @@ namespace UnJumble2
 		/// Row labels by position: index 0 is the top row and 5 the bottom; m_oPointLabels matches
 		/// it index for index.
 		/// </summary>
-		private Array m_oNameLabels = new Label[6];
-		private Array m_oPointLabels = new Label[6];
+		private Label[] m_oNameLabels = new Label[6];
+		private Label[] m_oPointLabels = new Label[6];
 
 		public HighScore()
 		{
@@ -316,8 +316,8 @@ namespace UnJumble2
 
 				  foreach(nameScorePair objNameScorePair in arrayNameScorePair)
 				  {
-				  Label labelName = (Label)m_oNameLabels.GetValue(count);
-				  Label labelPoint = (Label)m_oPointLabels.GetValue(count);
+				  Label labelName = m_oNameLabels[count];
+				  Label labelPoint = m_oPointLabels[count];
 
 				  // Pairs scoring zero or less are shown as blank rows but still take up their
 				  // position in the list.
@@ -344,8 +344,8 @@ namespace UnJumble2
 
 				  for(int count=0;count<6;count++)
 				  {
-				  Label labelName = (Label)m_oNameLabels.GetValue(count);
-				  Label labelPoint = (Label)m_oPointLabels.GetValue(count);
+				  Label labelName = m_oNameLabels[count];
+				  Label labelPoint = m_oPointLabels[count];
 				  labelName.Text="";
 				  labelPoint.Text="";
 				  }

@@ -7,7 +7,7 @@ namespace UnJumble2
 {
     public class WordNode
     {
-        private Array wordNodesArray = new WordNode[26];
+        private WordNode[] wordNodesArray = new WordNode[26];
 
         //Initialize all the array locations with null.
 
@@ -22,7 +22,7 @@ namespace UnJumble2
         //Gets The WordNode.
         public WordNode GetWordNode( int index )
         {
-            return((WordNode)wordNodesArray.GetValue(index));
+            return(wordNodesArray[index]);
         }
 
         //Creates a new WordNode at the given index.
