@@ -42,32 +42,32 @@ namespace UnJumble2
 		private void InitializeComponent()
 		{
 			this.mainMenu1 = new MainMenu();
-			this.label1 = new Label();
-			this.label2 = new Label();
-			this.label3 = new Label();
+			this.labelTitle = new Label();
+			this.labelGameName = new Label();
+			this.labelVersion = new Label();
 			this.btn_Back = new Button();
 			base.SuspendLayout();
-			this.label1.Font = new Font("Tahoma", 10f, FontStyle.Bold);
-			this.label1.ForeColor = SystemColors.ActiveCaptionText;
-			this.label1.Location = new Point(70, 22);
-			this.label1.Name = "label1";
-			this.label1.Size = new Size(100, 20);
-			this.label1.Text = "About";
-			this.label1.TextAlign = ContentAlignment.TopCenter;
-			this.label2.Font = new Font("Tahoma", 12f, FontStyle.Bold);
-			this.label2.ForeColor = Color.White;
-			this.label2.Location = new Point(51, 100);
-			this.label2.Name = "label2";
-			this.label2.Size = new Size(138, 22);
-			this.label2.Text = "UnJumble";
-			this.label2.TextAlign = ContentAlignment.TopCenter;
-			this.label3.Font = new Font("Tahoma", 8f, FontStyle.Regular);
-			this.label3.ForeColor = Color.White;
-			this.label3.Location = new Point(51, 126);
-			this.label3.Name = "label3";
-			this.label3.Size = new Size(138, 15);
-			this.label3.Text = "Version 2.0";
-			this.label3.TextAlign = ContentAlignment.TopCenter;
+			this.labelTitle.Font = new Font("Tahoma", 10f, FontStyle.Bold);
+			this.labelTitle.ForeColor = SystemColors.ActiveCaptionText;
+			this.labelTitle.Location = new Point(70, 22);
+			this.labelTitle.Name = "labelTitle";
+			this.labelTitle.Size = new Size(100, 20);
+			this.labelTitle.Text = "About";
+			this.labelTitle.TextAlign = ContentAlignment.TopCenter;
+			this.labelGameName.Font = new Font("Tahoma", 12f, FontStyle.Bold);
+			this.labelGameName.ForeColor = Color.White;
+			this.labelGameName.Location = new Point(51, 100);
+			this.labelGameName.Name = "labelGameName";
+			this.labelGameName.Size = new Size(138, 22);
+			this.labelGameName.Text = "UnJumble";
+			this.labelGameName.TextAlign = ContentAlignment.TopCenter;
+			this.labelVersion.Font = new Font("Tahoma", 8f, FontStyle.Regular);
+			this.labelVersion.ForeColor = Color.White;
+			this.labelVersion.Location = new Point(51, 126);
+			this.labelVersion.Name = "labelVersion";
+			this.labelVersion.Size = new Size(138, 15);
+			this.labelVersion.Text = "Version 2.0";
+			this.labelVersion.TextAlign = ContentAlignment.TopCenter;
 			this.btn_Back.BackColor = Color.Black;
 			this.btn_Back.Font = new Font("Tahoma", 9f, FontStyle.Regular);
 			this.btn_Back.ForeColor = Color.White;
@@ -83,9 +83,9 @@ namespace UnJumble2
 			this.BackColor = SystemColors.ControlDarkDark;
 			base.ClientSize = new Size(240, 268);
 			base.Controls.Add(this.btn_Back);
-			base.Controls.Add(this.label3);
-			base.Controls.Add(this.label2);
-			base.Controls.Add(this.label1);
+			base.Controls.Add(this.labelVersion);
+			base.Controls.Add(this.labelGameName);
+			base.Controls.Add(this.labelTitle);
 			base.Menu = this.mainMenu1;
 			base.Name = "AboutForm";
 			this.Text = "AboutForm";
@@ -97,11 +97,11 @@ namespace UnJumble2
 
 		private MainMenu mainMenu1;
 
-		private Label label1;
+		private Label labelTitle;
 
-		private Label label2;
+		private Label labelGameName;
 
-		private Label label3;
+		private Label labelVersion;
 
 		private Button btn_Back;
 	}

@@ -10,7 +10,7 @@ namespace UnJumble2
         private System.ComponentModel.IContainer components;
 
         private System.Windows.Forms.MainMenu mainMenu1;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelGameOver;
 
         public GameOverForm()
         {
@@ -40,17 +40,17 @@ namespace UnJumble2
         private void InitializeComponent()
         {
             this.mainMenu1 = new System.Windows.Forms.MainMenu();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelGameOver = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
-            // label1
+            // labelGameOver
             // 
-            this.label1.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold);
-            this.label1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.label1.Location = new System.Drawing.Point(87, 126);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(67, 17);
-            this.label1.Text = "Game Over";
+            this.labelGameOver.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold);
+            this.labelGameOver.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.labelGameOver.Location = new System.Drawing.Point(87, 126);
+            this.labelGameOver.Name = "labelGameOver";
+            this.labelGameOver.Size = new System.Drawing.Size(67, 17);
+            this.labelGameOver.Text = "Game Over";
             // 
             // GameOverForm
             // 
@@ -59,7 +59,7 @@ namespace UnJumble2
             this.AutoScroll = true;
             this.BackColor = System.Drawing.SystemColors.ControlDarkDark;
             this.ClientSize = new System.Drawing.Size(240, 268);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.labelGameOver);
             this.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.Menu = this.mainMenu1;
             this.Name = "GameOverForm";

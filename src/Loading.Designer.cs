@@ -12,7 +12,7 @@ namespace UnJumble2
         private System.ComponentModel.IContainer components = null;
 
         private System.Windows.Forms.MainMenu mainMenu1;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelLoading;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -35,18 +35,18 @@ namespace UnJumble2
         private void InitializeComponent()
         {
             this.mainMenu1 = new System.Windows.Forms.MainMenu();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelLoading = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
-            // label1
+            // labelLoading
             // 
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular);
-            this.label1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.label1.Location = new System.Drawing.Point(55, 126);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(131, 21);
-            this.label1.Text = "Initializing Dictionary....";
-            this.label1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.labelLoading.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular);
+            this.labelLoading.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.labelLoading.Location = new System.Drawing.Point(55, 126);
+            this.labelLoading.Name = "labelLoading";
+            this.labelLoading.Size = new System.Drawing.Size(131, 21);
+            this.labelLoading.Text = "Initializing Dictionary....";
+            this.labelLoading.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // Loading
             // 
@@ -55,7 +55,7 @@ namespace UnJumble2
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.Black;
             this.ClientSize = new System.Drawing.Size(240, 268);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.labelLoading);
             this.ForeColor = System.Drawing.Color.White;
             this.Menu = this.mainMenu1;
             this.Name = "Loading";

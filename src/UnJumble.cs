@@ -394,21 +394,21 @@ namespace UnJumble2
 		private void InitializeComponent()
 		{
 			this.mainMenu1 = new MainMenu();
-			this.label1 = new Label();
+			this.labelLoading = new Label();
 			base.SuspendLayout();
-			this.label1.Font = new Font("Arial Unicode MS", 8f, FontStyle.Regular);
-			this.label1.ForeColor = SystemColors.ActiveCaptionText;
-			this.label1.Location = new Point(79, 126);
-			this.label1.Name = "label1";
-			this.label1.Size = new Size(86, 16);
-			this.label1.Text = "Loading Word....";
-			this.label1.TextAlign = ContentAlignment.TopRight;
+			this.labelLoading.Font = new Font("Arial Unicode MS", 8f, FontStyle.Regular);
+			this.labelLoading.ForeColor = SystemColors.ActiveCaptionText;
+			this.labelLoading.Location = new Point(79, 126);
+			this.labelLoading.Name = "labelLoading";
+			this.labelLoading.Size = new Size(86, 16);
+			this.labelLoading.Text = "Loading Word....";
+			this.labelLoading.TextAlign = ContentAlignment.TopRight;
 			base.AutoScaleDimensions = new SizeF(96f, 96f);
 			base.AutoScaleMode = AutoScaleMode.Dpi;
 			base.AutoScroll = true;
 			this.BackColor = SystemColors.ControlDarkDark;
 			base.ClientSize = new Size(240, 268);
-			base.Controls.Add(this.label1);
+			base.Controls.Add(this.labelLoading);
 			this.ForeColor = SystemColors.ActiveCaptionText;
 			base.Menu = this.mainMenu1;
 			base.Name = "WordLoading";
@@ -421,7 +421,7 @@ namespace UnJumble2
 
 		private MainMenu mainMenu1;
 
-		private Label label1;
+		private Label labelLoading;
 	}
 
 	public class HelpForm : Form
@@ -462,23 +462,23 @@ namespace UnJumble2
 		{
 			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(HelpForm));
 			this.mainMenu1 = new MainMenu();
-			this.label1 = new Label();
-			this.label2 = new Label();
+			this.labelTitle = new Label();
+			this.labelInstructions = new Label();
 			this.btn_Back = new Button();
 			base.SuspendLayout();
-			this.label1.Font = new Font("Tahoma", 10f, FontStyle.Bold);
-			this.label1.ForeColor = SystemColors.ActiveCaptionText;
-			this.label1.Location = new Point(70, 22);
-			this.label1.Name = "label1";
-			this.label1.Size = new Size(100, 20);
-			this.label1.Text = "Instructions";
-			this.label1.TextAlign = ContentAlignment.TopRight;
-			this.label2.Font = new Font("Tahoma", 7f, FontStyle.Regular);
-			this.label2.ForeColor = Color.White;
-			this.label2.Location = new Point(51, 51);
-			this.label2.Name = "label2";
-			this.label2.Size = new Size(149, 172);
-			this.label2.Text = componentResourceManager.GetString("label2.Text");
+			this.labelTitle.Font = new Font("Tahoma", 10f, FontStyle.Bold);
+			this.labelTitle.ForeColor = SystemColors.ActiveCaptionText;
+			this.labelTitle.Location = new Point(70, 22);
+			this.labelTitle.Name = "labelTitle";
+			this.labelTitle.Size = new Size(100, 20);
+			this.labelTitle.Text = "Instructions";
+			this.labelTitle.TextAlign = ContentAlignment.TopRight;
+			this.labelInstructions.Font = new Font("Tahoma", 7f, FontStyle.Regular);
+			this.labelInstructions.ForeColor = Color.White;
+			this.labelInstructions.Location = new Point(51, 51);
+			this.labelInstructions.Name = "labelInstructions";
+			this.labelInstructions.Size = new Size(149, 172);
+			this.labelInstructions.Text = componentResourceManager.GetString("labelInstructions.Text");
 			this.btn_Back.BackColor = Color.Black;
 			this.btn_Back.Font = new Font("Tahoma", 9f, FontStyle.Regular);
 			this.btn_Back.ForeColor = Color.White;
@@ -494,8 +494,8 @@ namespace UnJumble2
 			this.BackColor = SystemColors.ControlDarkDark;
 			base.ClientSize = new Size(240, 268);
 			base.Controls.Add(this.btn_Back);
-			base.Controls.Add(this.label2);
-			base.Controls.Add(this.label1);
+			base.Controls.Add(this.labelInstructions);
+			base.Controls.Add(this.labelTitle);
 			base.Menu = this.mainMenu1;
 			base.Name = "HelpForm";
 			this.Text = "HelpForm";
@@ -509,9 +509,9 @@ namespace UnJumble2
 
 		private MainMenu mainMenu1;
 
-		private Label label1;
+		private Label labelTitle;
 
-		private Label label2;
+		private Label labelInstructions;
 
 		private Button btn_Back;
 	}

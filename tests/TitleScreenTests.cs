@@ -43,7 +43,7 @@ namespace UnJumble2.Tests
             string text = null;
             Ui.When<HelpForm>(delegate(HelpForm help)
             {
-                text = Ui.Text(help, "label2");
+                text = Ui.Text(help, "labelInstructions");
                 Ui.Click(help, "btn_Back");
             });
             using (MainForm main = new MainForm())
@@ -53,7 +53,7 @@ namespace UnJumble2.Tests
                 Ui.Done();
                 Assert.True(main.Visible);
             }
-            Assert.Equal(new ComponentResourceManager(typeof(HelpForm)).GetString("label2.Text"), text);
+            Assert.Equal(new ComponentResourceManager(typeof(HelpForm)).GetString("labelInstructions.Text"), text);
             Assert.Contains("Submit", text);
         }
 
@@ -65,7 +65,7 @@ namespace UnJumble2.Tests
             Ui.When<AboutForm>(delegate(AboutForm about)
             {
                 shown = about;
-                version = Ui.Text(about, "label3");
+                version = Ui.Text(about, "labelVersion");
                 Ui.Click(about, "btn_Back");
             });
             using (MainForm main = new MainForm())
